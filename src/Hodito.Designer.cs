@@ -564,7 +564,7 @@ namespace HoditoTools
             this.vedoVariCheckBox.Size = new System.Drawing.Size(15, 14);
             this.vedoVariCheckBox.TabIndex = 9;
             this.vedoVariCheckBox.UseVisualStyleBackColor = true;
-            this.vedoVariCheckBox.CheckStateChanged += new System.EventHandler(this.vedoVariCheckBox_CheckedChanged);
+            this.vedoVariCheckBox.CheckedChanged += new System.EventHandler(this.vedoVariCheckBox_CheckedChanged);
             // 
             // label13
             // 
