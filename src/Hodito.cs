@@ -507,6 +507,15 @@ namespace HoditoTools
                 case eSzovi.SZOVI_0:
                     tamadoSzoviSzorzo = 1.0;
                     break;
+                case eSzovi.SZOVI_1:
+                    tamadoSzoviSzorzo = 1.1;
+                    break;
+                case eSzovi.SZOVI_2:
+                    tamadoSzoviSzorzo = 1.2;
+                    break;
+                case eSzovi.SZOVI_3:
+                    tamadoSzoviSzorzo = 1.3;
+                    break;
                 default:
                     break;
             }
