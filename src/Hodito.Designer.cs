@@ -115,7 +115,7 @@ namespace HoditoTools
             // 
             katonaLabel.AutoSize = true;
             katonaLabel.Location = new System.Drawing.Point(12, 53);
-            katonaLabel.Name = "katonaLkatonaLabelabel";
+            katonaLabel.Name = "katonaLabel";
             katonaLabel.Size = new System.Drawing.Size(44, 13);
             katonaLabel.TabIndex = 16;
             katonaLabel.Text = "Katona:";
