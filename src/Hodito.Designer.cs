@@ -51,7 +51,7 @@ namespace HoditoTools
             this.hadTekLabel = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.toronyLabel = new System.Windows.Forms.Label();
-            this.lasasTekLabel = new System.Windows.Forms.Label();
+            this.lakasTekLabel = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.vedoFromClipboardButton = new System.Windows.Forms.Button();
             this.tamadoFromClipboardButton = new System.Windows.Forms.Button();
@@ -310,14 +310,14 @@ namespace HoditoTools
             this.toronyLabel.TabIndex = 28;
             this.toronyLabel.Text = "Őrtorony:";
             // 
-            // lasasTekLabel
+            // lakasTekLabel
             // 
-            this.lasasTekLabel.AutoSize = true;
-            this.lasasTekLabel.Location = new System.Drawing.Point(12, 387);
-            this.lasasTekLabel.Name = "lasasTekLabel";
-            this.lasasTekLabel.Size = new System.Drawing.Size(77, 13);
-            this.lasasTekLabel.TabIndex = 29;
-            this.lasasTekLabel.Text = "Lakás tek. (%):";
+            this.lakasTekLabel.AutoSize = true;
+            this.lakasTekLabel.Location = new System.Drawing.Point(12, 387);
+            this.lakasTekLabel.Name = "lakasTekLabel";
+            this.lakasTekLabel.Size = new System.Drawing.Size(77, 13);
+            this.lakasTekLabel.TabIndex = 29;
+            this.lakasTekLabel.Text = "Lakás tek. (%):";
             // 
             // label1
             // 
@@ -865,7 +865,7 @@ namespace HoditoTools
             this.Controls.Add(this.tamadoKatonaTextBox);
             this.Controls.Add(this.vedoFromClipboardButton);
             this.Controls.Add(this.label1);
-            this.Controls.Add(this.lasasTekLabel);
+            this.Controls.Add(this.lakasTekLabel);
             this.Controls.Add(this.toronyLabel);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.hadTekLabel);
@@ -920,7 +920,7 @@ namespace HoditoTools
         private System.Windows.Forms.Label hadTekLabel;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label toronyLabel;
-        private System.Windows.Forms.Label lasasTekLabel;
+        private System.Windows.Forms.Label lakasTekLabel;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Button vedoFromClipboardButton;
         private System.Windows.Forms.Button tamadoFromClipboardButton;
