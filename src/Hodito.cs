@@ -822,9 +822,8 @@ namespace HoditoTools
                 int szoviPosition = text.IndexOf("Nincs információ.", startPosition);
                 if ((startPosition >= from.Length && szoviPosition == -1) || (szoviPosition > endPosition))
                 {
-                    int szoviCounter = startPosition;
                     int szoviCounter2 = 0;
-                    for (szoviCounter = startPosition; (szoviCounter = text.IndexOf("    -", szoviCounter + 1)) != -1 && !(startPosition >= endPosition); ++szoviCounter2) ;
+                    for (int i = startPosition; (i = text.IndexOf("    -", i + 1)) != -1 && !(startPosition >= endPosition); ++szoviCounter2) ;
                     if (szoviCounter2 == 3)
                     {
                         tamadoSzoviComboBox.SelectedIndex = (int)eSzovi.MF;
