@@ -683,13 +683,12 @@ namespace HoditoTools
                 vedoToronyTextBox.BackColor = System.Drawing.Color.Pink;
 
                 string from = "Szabad terület:";
-                int startPosition1 = text.IndexOf(from) + from.Length;
-                int startPosition = startPosition1;
+                int startPosition = text.IndexOf(from) + from.Length;
                 if (startPosition >= from.Length)
                 {
                     int foldCounter = 0;
                     int actualfoldCounter = 0;
-                    for (int i = startPosition1; i < text.Length; i++)
+                    for (int i = startPosition; i < text.Length; i++)
                     {
                         if (text[i] >= '0' && text[i] <= '9')
                         {
