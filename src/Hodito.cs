@@ -594,10 +594,10 @@ namespace HoditoTools
             return GetSpecialInt(text, startPosition, newDataToEndPosition);
         }
 
-        private int GetSpecialInt(string text, int foldBegin, int foldEnd)
+        private int GetSpecialInt(string text, int startPosition, int endPosition)
         {
             int value = 0;
-            for (int i = foldBegin; i < foldEnd; i++)
+            for (int i = startPosition; i < endPosition; i++)
             {
                 if (text[i] >= '0' && text[i] <= '9')
                 {
