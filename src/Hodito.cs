@@ -81,7 +81,7 @@ namespace HoditoTools
             int value = 0;
             if (textBox.Text.Length > 0)
                 if (!int.TryParse(textBox.Text, out value))
-                    MessageBox.Show(this, "Invalid number format at: " + textBox.Name); ;
+                    MessageBox.Show(this, "Invalid number format at: " + textBox.Name);
             return value;
         }
 
